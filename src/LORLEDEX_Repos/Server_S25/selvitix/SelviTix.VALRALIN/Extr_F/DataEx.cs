@@ -1,0 +1,21 @@
+using Autodesk.Revit.DB;
+using System.Collections.Generic;
+
+namespace SelviTix.VALRALIN.Extr_F
+{
+    public class DataEx
+    {
+        public int Type { get; set; }
+        public string SetName { get; set; }
+        public string ID { get; set; }
+
+        public List<Parameter> NParameterL { get; set; }
+
+        public StorageType ST { get; set; }
+
+        public DataEx()
+        {
+            NParameterL = new List<Parameter>();
+        }
+    }
+}
