@@ -15,8 +15,7 @@ namespace SelviTix.VALRALIN.ElSelection_F
     {
         public void Execute(UIApplication app)
         {
-            ThreeDSB sB = new ThreeDSB();
-            sB.Execute(app);
+            new ThreeDSB().Execute(app);
         }
         public string GetName()
         {
